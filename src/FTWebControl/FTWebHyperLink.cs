@@ -1,0 +1,6 @@
+namespace FTWebControl
+{
+    public class FTWebHyperLink : System.Web.UI.WebControls.HyperLink
+    {
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" ClassName="LoadHtmlFileUC" Inherits="ASP.usercontrols_loadhtmlfileuc_ascx" %>
