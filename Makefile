@@ -2,7 +2,7 @@ all:
 	mkdir -p web/bin
 	mcs -target:library -out:web/bin/FT.dll -r:System.Web -r:System.Configuration src/FT/*.cs
 	mcs -target:library -out:web/bin/FTWebControl.dll -r:System.Web src/FTWebControl/*.cs
-	mcs -target:library -out:web/bin/MemberDetailsM.dll -r:System.Web -r:web/bin/FT.dll -r:web/bin/FTWebControl.dll src/tmpcs/*/wrappers.cs
+	mcs -target:library -out:web/bin/MemberDetailsM.dll -r:System.Web -r:web/bin/FT.dll -r:web/bin/FTWebControl.dll src/*.cs
 
 test: all
 	tests/run.sh
