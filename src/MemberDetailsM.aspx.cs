@@ -8,7 +8,7 @@ public class MemberDetailsM : FT.BasePage, System.Web.SessionState.IRequiresSess
 
     protected FTWebControl.FTWebHyperLink hlkBackUp;
 
-    protected ASP.usercontrols_loadhtmlfileuc_ascx LHFUC;
+    protected LoadHtmlFileUC LHFUC;
 
     protected System.Web.UI.WebControls.HyperLink hlkBackDown;
 

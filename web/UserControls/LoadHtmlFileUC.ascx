@@ -1,1 +1,1 @@
-<%@ Control Language="C#" ClassName="LoadHtmlFileUC" Inherits="ASP.usercontrols_loadhtmlfileuc_ascx" %>
+<%@ Control Language="C#" Inherits="LoadHtmlFileUC" %>
