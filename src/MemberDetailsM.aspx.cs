@@ -26,7 +26,7 @@ public class MemberDetailsM : FT.BasePage, System.Web.SessionState.IRequiresSess
                 LHFUC.LoadFile("../Files/MembershipDetailsM.htm", "MEMBERDETAILS");
                 hlkBackUp.Text = "Back";
                 if (Request.UrlReferrer != null)
-                    ((HyperLink)hlkBackUp).NavigateUrl = Request.UrlReferrer.AbsoluteUri;
+                    hlkBackUp.NavigateUrl = Request.UrlReferrer.AbsoluteUri;
                 hlkBackDown.Text = "Back";
                 if (Request.UrlReferrer != null)
                     hlkBackDown.NavigateUrl = Request.UrlReferrer.AbsoluteUri;
